@@ -132,7 +132,7 @@ public static class PartDefinitions0
 	}
 
 	/// <summary>
-	/// z is the first part in this run with an import list. The import method receives the part
+	/// z is the first part after p with an import list. The import method receives the part
 	/// definition being built, which lets the list refer back to its owner.
 	/// </summary>
 	public static unsafe ComposablePartDefinition z()
