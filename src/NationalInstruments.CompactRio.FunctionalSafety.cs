@@ -43,12 +43,12 @@ internal static class ImportsDefinitions0
 	/// Returns one composition-host import whose accessors live in PlatformFramework. The part
 	/// definition passed in owns the returned import, and the method does not check it for null.
 	/// </summary>
-	internal static IEnumerable<ImportDefinition> ej(ComposablePartDefinition @as)
+	internal static IEnumerable<ImportDefinition> ej(ComposablePartDefinition partDefinition)
 	{
 		return new ImportDefinition[]
 		{
 			CachingStub0.CreateImportDefinition(
-				@as,
+				partDefinition,
 				StandardDictionaryGeneratorStub.d(
 					"ContractName", CompositionHostContract,
 					"RequiredTypeIdentity", CompositionHostContract,
@@ -67,12 +67,12 @@ internal static class ImportsDefinitions0
 	/// share one declared import site in PlatformFramework, so a change to that pair must be made
 	/// in all seven methods.
 	/// </summary>
-	internal static IEnumerable<ImportDefinition> ek(ComposablePartDefinition @as)
+	internal static IEnumerable<ImportDefinition> ek(ComposablePartDefinition partDefinition)
 	{
 		return new ImportDefinition[]
 		{
 			CachingStub0.CreateImportDefinition(
-				@as,
+				partDefinition,
 				StandardDictionaryGeneratorStub.d(
 					"ContractName", CompositionHostContract,
 					"RequiredTypeIdentity", CompositionHostContract,
@@ -86,12 +86,12 @@ internal static class ImportsDefinitions0
 		};
 	}
 
-	internal static IEnumerable<ImportDefinition> el(ComposablePartDefinition @as)
+	internal static IEnumerable<ImportDefinition> el(ComposablePartDefinition partDefinition)
 	{
 		return new ImportDefinition[]
 		{
 			CachingStub0.CreateImportDefinition(
-				@as,
+				partDefinition,
 				StandardDictionaryGeneratorStub.d(
 					"ContractName", CompositionHostContract,
 					"RequiredTypeIdentity", CompositionHostContract,
@@ -105,12 +105,12 @@ internal static class ImportsDefinitions0
 		};
 	}
 
-	internal static IEnumerable<ImportDefinition> em(ComposablePartDefinition @as)
+	internal static IEnumerable<ImportDefinition> em(ComposablePartDefinition partDefinition)
 	{
 		return new ImportDefinition[]
 		{
 			CachingStub0.CreateImportDefinition(
-				@as,
+				partDefinition,
 				StandardDictionaryGeneratorStub.d(
 					"ContractName", CompositionHostContract,
 					"RequiredTypeIdentity", CompositionHostContract,
@@ -124,12 +124,12 @@ internal static class ImportsDefinitions0
 		};
 	}
 
-	internal static IEnumerable<ImportDefinition> en(ComposablePartDefinition @as)
+	internal static IEnumerable<ImportDefinition> en(ComposablePartDefinition partDefinition)
 	{
 		return new ImportDefinition[]
 		{
 			CachingStub0.CreateImportDefinition(
-				@as,
+				partDefinition,
 				StandardDictionaryGeneratorStub.d(
 					"ContractName", CompositionHostContract,
 					"RequiredTypeIdentity", CompositionHostContract,
@@ -143,12 +143,12 @@ internal static class ImportsDefinitions0
 		};
 	}
 
-	internal static IEnumerable<ImportDefinition> eo(ComposablePartDefinition @as)
+	internal static IEnumerable<ImportDefinition> eo(ComposablePartDefinition partDefinition)
 	{
 		return new ImportDefinition[]
 		{
 			CachingStub0.CreateImportDefinition(
-				@as,
+				partDefinition,
 				StandardDictionaryGeneratorStub.d(
 					"ContractName", CompositionHostContract,
 					"RequiredTypeIdentity", CompositionHostContract,
@@ -166,12 +166,12 @@ internal static class ImportsDefinitions0
 	/// This is the only composition-host import whose accessors are declared in MocCommon rather
 	/// than PlatformFramework. Its tokens must be read against the MocCommon identity.
 	/// </summary>
-	internal static IEnumerable<ImportDefinition> ep(ComposablePartDefinition @as)
+	internal static IEnumerable<ImportDefinition> ep(ComposablePartDefinition partDefinition)
 	{
 		return new ImportDefinition[]
 		{
 			CachingStub0.CreateImportDefinition(
-				@as,
+				partDefinition,
 				StandardDictionaryGeneratorStub.d(
 					"ContractName", CompositionHostContract,
 					"RequiredTypeIdentity", CompositionHostContract,
@@ -185,12 +185,12 @@ internal static class ImportsDefinitions0
 		};
 	}
 
-	internal static IEnumerable<ImportDefinition> eq(ComposablePartDefinition @as)
+	internal static IEnumerable<ImportDefinition> eq(ComposablePartDefinition partDefinition)
 	{
 		return new ImportDefinition[]
 		{
 			CachingStub0.CreateImportDefinition(
-				@as,
+				partDefinition,
 				StandardDictionaryGeneratorStub.d(
 					"ContractName", CompositionHostContract,
 					"RequiredTypeIdentity", CompositionHostContract,
@@ -208,12 +208,12 @@ internal static class ImportsDefinitions0
 	/// Uses its own token pair, 100685618 and 100685619, in PlatformFramework, which is not shared
 	/// with any other method here.
 	/// </summary>
-	internal static IEnumerable<ImportDefinition> er(ComposablePartDefinition @as)
+	internal static IEnumerable<ImportDefinition> er(ComposablePartDefinition partDefinition)
 	{
 		return new ImportDefinition[]
 		{
 			CachingStub0.CreateImportDefinition(
-				@as,
+				partDefinition,
 				StandardDictionaryGeneratorStub.d(
 					"ContractName", CompositionHostContract,
 					"RequiredTypeIdentity", CompositionHostContract,
@@ -230,12 +230,12 @@ internal static class ImportsDefinitions0
 	/// <summary>
 	/// Uses its own token pair, 100684261 and 100684262, in PlatformFramework.
 	/// </summary>
-	internal static IEnumerable<ImportDefinition> es(ComposablePartDefinition @as)
+	internal static IEnumerable<ImportDefinition> es(ComposablePartDefinition partDefinition)
 	{
 		return new ImportDefinition[]
 		{
 			CachingStub0.CreateImportDefinition(
-				@as,
+				partDefinition,
 				StandardDictionaryGeneratorStub.d(
 					"ContractName", CompositionHostContract,
 					"RequiredTypeIdentity", CompositionHostContract,
@@ -249,12 +249,12 @@ internal static class ImportsDefinitions0
 		};
 	}
 
-	internal static IEnumerable<ImportDefinition> et(ComposablePartDefinition @as)
+	internal static IEnumerable<ImportDefinition> et(ComposablePartDefinition partDefinition)
 	{
 		return new ImportDefinition[]
 		{
 			CachingStub0.CreateImportDefinition(
-				@as,
+				partDefinition,
 				StandardDictionaryGeneratorStub.d(
 					"ContractName", CompositionHostContract,
 					"RequiredTypeIdentity", CompositionHostContract,
@@ -273,12 +273,12 @@ internal static class ImportsDefinitions0
 	/// both declared in ComponentEditor. The array order is the order the imports are handed back,
 	/// so keep the manager first unless every consumer of this list is changed too.
 	/// </summary>
-	internal static IEnumerable<ImportDefinition> eu(ComposablePartDefinition @as)
+	internal static IEnumerable<ImportDefinition> eu(ComposablePartDefinition partDefinition)
 	{
 		return new ImportDefinition[]
 		{
 			CachingStub0.CreateImportDefinition(
-				@as,
+				partDefinition,
 				StandardDictionaryGeneratorStub.d(
 					"ContractName", ScheduledActivityManagerContract,
 					"RequiredTypeIdentity", ScheduledActivityManagerContract,
@@ -290,7 +290,7 @@ internal static class ImportsDefinitions0
 							"MetadataToken", (object)100663595,
 							"Assembly", StandardDictionaryGeneratorStub.d("Location", ComponentEditorLocation, "TimeStamp", (object)ComponentEditorTimeStamp, "FullName", ComponentEditorFullName))))),
 			CachingStub0.CreateImportDefinition(
-				@as,
+				partDefinition,
 				StandardDictionaryGeneratorStub.d(
 					"ContractName", ErrorTextProviderContract,
 					"RequiredTypeIdentity", ErrorTextProviderContract,
