@@ -23,7 +23,7 @@ public static class PartDefinitions0
 		// The PartType integer identifies the part's type to the cache. The values are all
 		// different and increase down the file, so a new part needs its own value that matches its
 		// type, not a copy of a neighbour's.
-		return CachingStub0.CreatePartDefinition(StandardDictionaryGeneratorStub.b("PartType", (object)33554435), default(IntPtr), (IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)(&ExportsDefinitions0.bw));
+		return CachingStub0.CreatePartDefinition(StandardDictionaryGeneratorStub.b("PartType", 33554435), default(IntPtr), (IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)(&ExportsDefinitions0.bw));
 	}
 
 	/// <summary>
@@ -36,7 +36,7 @@ public static class PartDefinitions0
 		// The c overload takes two key/value pairs and b takes one, going by how they are called
 		// here. The outer c holds "Metadata" and "PartType", and the inner b holds only the
 		// policy.
-		return CachingStub0.CreatePartDefinition(StandardDictionaryGeneratorStub.c("Metadata", StandardDictionaryGeneratorStub.b("System.ComponentModel.Composition.CreationPolicy", (object)System.ComponentModel.Composition.CreationPolicy.Shared), "PartType", (object)33554436), default(IntPtr), (IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)(&ExportsDefinitions0.bx));
+		return CachingStub0.CreatePartDefinition(StandardDictionaryGeneratorStub.c("Metadata", StandardDictionaryGeneratorStub.b("System.ComponentModel.Composition.CreationPolicy", System.ComponentModel.Composition.CreationPolicy.Shared), "PartType", 33554436), default(IntPtr), (IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)(&ExportsDefinitions0.bx));
 	}
 
 	/// <summary>
@@ -45,7 +45,7 @@ public static class PartDefinitions0
 	/// </summary>
 	public static unsafe ComposablePartDefinition m()
 	{
-		return CachingStub0.CreatePartDefinition(StandardDictionaryGeneratorStub.c("Metadata", StandardDictionaryGeneratorStub.b("System.ComponentModel.Composition.CreationPolicy", (object)System.ComponentModel.Composition.CreationPolicy.Shared), "PartType", (object)33554437), default(IntPtr), (IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)(&ExportsDefinitions0.bz));
+		return CachingStub0.CreatePartDefinition(StandardDictionaryGeneratorStub.c("Metadata", StandardDictionaryGeneratorStub.b("System.ComponentModel.Composition.CreationPolicy", System.ComponentModel.Composition.CreationPolicy.Shared), "PartType", 33554437), default(IntPtr), (IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)(&ExportsDefinitions0.bz));
 	}
 
 	/// <summary>
@@ -55,12 +55,12 @@ public static class PartDefinitions0
 	/// </summary>
 	public static unsafe ComposablePartDefinition n()
 	{
-		return CachingStub0.CreatePartDefinition(StandardDictionaryGeneratorStub.b("PartType", (object)33554445), default(IntPtr), (IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)(&ExportsDefinitions0.ca));
+		return CachingStub0.CreatePartDefinition(StandardDictionaryGeneratorStub.b("PartType", 33554445), default(IntPtr), (IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)(&ExportsDefinitions0.ca));
 	}
 
 	public static unsafe ComposablePartDefinition o()
 	{
-		return CachingStub0.CreatePartDefinition(StandardDictionaryGeneratorStub.b("PartType", (object)33554447), default(IntPtr), (IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)(&ExportsDefinitions0.cb));
+		return CachingStub0.CreatePartDefinition(StandardDictionaryGeneratorStub.b("PartType", 33554447), default(IntPtr), (IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)(&ExportsDefinitions0.cb));
 	}
 
 	/// <summary>
@@ -73,7 +73,7 @@ public static class PartDefinitions0
 		// ImportsDefinitions0.ej is cast to the import-list signature and ExportsDefinitions0.cc
 		// to the export-list signature. Swapping the two pointers would still compile, because
 		// both end up as IntPtr.
-		return CachingStub0.CreatePartDefinition(StandardDictionaryGeneratorStub.c("Metadata", StandardDictionaryGeneratorStub.b("ExportIdentifier", "{55EFBAC0-E9C2-469A-AA4A-6C991B9EE45C}"), "PartType", (object)33554451), (IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ImportDefinition>>)(&ImportsDefinitions0.ej), (IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)(&ExportsDefinitions0.cc));
+		return CachingStub0.CreatePartDefinition(StandardDictionaryGeneratorStub.c("Metadata", StandardDictionaryGeneratorStub.b("ExportIdentifier", "{55EFBAC0-E9C2-469A-AA4A-6C991B9EE45C}"), "PartType", 33554451), (IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ImportDefinition>>)(&ImportsDefinitions0.ej), (IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)(&ExportsDefinitions0.cc));
 	}
 
 	/// <summary>
@@ -84,7 +84,7 @@ public static class PartDefinitions0
 		// q and r record the same ExportIdentifier, "ProductLevel:Base", and the same Shared
 		// policy. Only their type values and export lists tell them apart, so a lookup by
 		// identifier alone can match both.
-		return CachingStub0.CreatePartDefinition(StandardDictionaryGeneratorStub.c("Metadata", StandardDictionaryGeneratorStub.c("System.ComponentModel.Composition.CreationPolicy", (object)System.ComponentModel.Composition.CreationPolicy.Shared, "ExportIdentifier", "ProductLevel:Base"), "PartType", (object)33554452), default(IntPtr), (IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)(&ExportsDefinitions0.cd));
+		return CachingStub0.CreatePartDefinition(StandardDictionaryGeneratorStub.c("Metadata", StandardDictionaryGeneratorStub.c("System.ComponentModel.Composition.CreationPolicy", System.ComponentModel.Composition.CreationPolicy.Shared, "ExportIdentifier", "ProductLevel:Base"), "PartType", 33554452), default(IntPtr), (IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)(&ExportsDefinitions0.cd));
 	}
 
 	/// <summary>
@@ -93,42 +93,42 @@ public static class PartDefinitions0
 	/// </summary>
 	public static unsafe ComposablePartDefinition r()
 	{
-		return CachingStub0.CreatePartDefinition(StandardDictionaryGeneratorStub.c("Metadata", StandardDictionaryGeneratorStub.c("System.ComponentModel.Composition.CreationPolicy", (object)System.ComponentModel.Composition.CreationPolicy.Shared, "ExportIdentifier", "ProductLevel:Base"), "PartType", (object)33554453), default(IntPtr), (IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)(&ExportsDefinitions0.ce));
+		return CachingStub0.CreatePartDefinition(StandardDictionaryGeneratorStub.c("Metadata", StandardDictionaryGeneratorStub.c("System.ComponentModel.Composition.CreationPolicy", System.ComponentModel.Composition.CreationPolicy.Shared, "ExportIdentifier", "ProductLevel:Base"), "PartType", 33554453), default(IntPtr), (IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)(&ExportsDefinitions0.ce));
 	}
 
 	public static unsafe ComposablePartDefinition s()
 	{
-		return CachingStub0.CreatePartDefinition(StandardDictionaryGeneratorStub.b("PartType", (object)33554454), default(IntPtr), (IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)(&ExportsDefinitions0.cf));
+		return CachingStub0.CreatePartDefinition(StandardDictionaryGeneratorStub.b("PartType", 33554454), default(IntPtr), (IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)(&ExportsDefinitions0.cf));
 	}
 
 	public static unsafe ComposablePartDefinition t()
 	{
-		return CachingStub0.CreatePartDefinition(StandardDictionaryGeneratorStub.c("Metadata", StandardDictionaryGeneratorStub.b("System.ComponentModel.Composition.CreationPolicy", (object)System.ComponentModel.Composition.CreationPolicy.Shared), "PartType", (object)33554457), default(IntPtr), (IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)(&ExportsDefinitions0.cg));
+		return CachingStub0.CreatePartDefinition(StandardDictionaryGeneratorStub.c("Metadata", StandardDictionaryGeneratorStub.b("System.ComponentModel.Composition.CreationPolicy", System.ComponentModel.Composition.CreationPolicy.Shared), "PartType", 33554457), default(IntPtr), (IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)(&ExportsDefinitions0.cg));
 	}
 
 	public static unsafe ComposablePartDefinition u()
 	{
-		return CachingStub0.CreatePartDefinition(StandardDictionaryGeneratorStub.b("PartType", (object)33554458), default(IntPtr), (IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)(&ExportsDefinitions0.ch));
+		return CachingStub0.CreatePartDefinition(StandardDictionaryGeneratorStub.b("PartType", 33554458), default(IntPtr), (IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)(&ExportsDefinitions0.ch));
 	}
 
 	public static unsafe ComposablePartDefinition v()
 	{
-		return CachingStub0.CreatePartDefinition(StandardDictionaryGeneratorStub.b("PartType", (object)33554459), default(IntPtr), (IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)(&ExportsDefinitions0.ci));
+		return CachingStub0.CreatePartDefinition(StandardDictionaryGeneratorStub.b("PartType", 33554459), default(IntPtr), (IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)(&ExportsDefinitions0.ci));
 	}
 
 	public static unsafe ComposablePartDefinition w()
 	{
-		return CachingStub0.CreatePartDefinition(StandardDictionaryGeneratorStub.c("Metadata", StandardDictionaryGeneratorStub.b("System.ComponentModel.Composition.CreationPolicy", (object)System.ComponentModel.Composition.CreationPolicy.Shared), "PartType", (object)33554460), default(IntPtr), (IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)(&ExportsDefinitions0.cj));
+		return CachingStub0.CreatePartDefinition(StandardDictionaryGeneratorStub.c("Metadata", StandardDictionaryGeneratorStub.b("System.ComponentModel.Composition.CreationPolicy", System.ComponentModel.Composition.CreationPolicy.Shared), "PartType", 33554460), default(IntPtr), (IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)(&ExportsDefinitions0.cj));
 	}
 
 	public static unsafe ComposablePartDefinition x()
 	{
-		return CachingStub0.CreatePartDefinition(StandardDictionaryGeneratorStub.b("PartType", (object)33554461), default(IntPtr), (IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)(&ExportsDefinitions0.ck));
+		return CachingStub0.CreatePartDefinition(StandardDictionaryGeneratorStub.b("PartType", 33554461), default(IntPtr), (IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)(&ExportsDefinitions0.ck));
 	}
 
 	public static unsafe ComposablePartDefinition y()
 	{
-		return CachingStub0.CreatePartDefinition(StandardDictionaryGeneratorStub.b("PartType", (object)33554463), default(IntPtr), (IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)(&ExportsDefinitions0.cl));
+		return CachingStub0.CreatePartDefinition(StandardDictionaryGeneratorStub.b("PartType", 33554463), default(IntPtr), (IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)(&ExportsDefinitions0.cl));
 	}
 
 	/// <summary>
@@ -137,7 +137,7 @@ public static class PartDefinitions0
 	/// </summary>
 	public static unsafe ComposablePartDefinition z()
 	{
-		return CachingStub0.CreatePartDefinition(StandardDictionaryGeneratorStub.b("PartType", (object)33554466), (IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ImportDefinition>>)(&ImportsDefinitions0.ek), (IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)(&ExportsDefinitions0.cm));
+		return CachingStub0.CreatePartDefinition(StandardDictionaryGeneratorStub.b("PartType", 33554466), (IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ImportDefinition>>)(&ImportsDefinitions0.ek), (IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)(&ExportsDefinitions0.cm));
 	}
 
 	/// <summary>
@@ -147,92 +147,92 @@ public static class PartDefinitions0
 	/// </summary>
 	public static unsafe ComposablePartDefinition aa()
 	{
-		return CachingStub0.CreatePartDefinition(StandardDictionaryGeneratorStub.b("PartType", (object)33554503), (IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ImportDefinition>>)(&ImportsDefinitions0.el), (IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)(&ExportsDefinitions0.cn));
+		return CachingStub0.CreatePartDefinition(StandardDictionaryGeneratorStub.b("PartType", 33554503), (IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ImportDefinition>>)(&ImportsDefinitions0.el), (IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)(&ExportsDefinitions0.cn));
 	}
 
 	public static unsafe ComposablePartDefinition ab()
 	{
-		return CachingStub0.CreatePartDefinition(StandardDictionaryGeneratorStub.b("PartType", (object)33554504), (IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ImportDefinition>>)(&ImportsDefinitions0.em), (IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)(&ExportsDefinitions0.co));
+		return CachingStub0.CreatePartDefinition(StandardDictionaryGeneratorStub.b("PartType", 33554504), (IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ImportDefinition>>)(&ImportsDefinitions0.em), (IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)(&ExportsDefinitions0.co));
 	}
 
 	public static unsafe ComposablePartDefinition ac()
 	{
-		return CachingStub0.CreatePartDefinition(StandardDictionaryGeneratorStub.b("PartType", (object)33554505), (IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ImportDefinition>>)(&ImportsDefinitions0.en), (IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)(&ExportsDefinitions0.cp));
+		return CachingStub0.CreatePartDefinition(StandardDictionaryGeneratorStub.b("PartType", 33554505), (IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ImportDefinition>>)(&ImportsDefinitions0.en), (IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)(&ExportsDefinitions0.cp));
 	}
 
 	public static unsafe ComposablePartDefinition ad()
 	{
-		return CachingStub0.CreatePartDefinition(StandardDictionaryGeneratorStub.b("PartType", (object)33554514), default(IntPtr), (IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)(&ExportsDefinitions0.cq));
+		return CachingStub0.CreatePartDefinition(StandardDictionaryGeneratorStub.b("PartType", 33554514), default(IntPtr), (IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)(&ExportsDefinitions0.cq));
 	}
 
 	public static unsafe ComposablePartDefinition ae()
 	{
-		return CachingStub0.CreatePartDefinition(StandardDictionaryGeneratorStub.b("PartType", (object)33554517), default(IntPtr), (IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)(&ExportsDefinitions0.cr));
+		return CachingStub0.CreatePartDefinition(StandardDictionaryGeneratorStub.b("PartType", 33554517), default(IntPtr), (IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)(&ExportsDefinitions0.cr));
 	}
 
 	public static unsafe ComposablePartDefinition af()
 	{
-		return CachingStub0.CreatePartDefinition(StandardDictionaryGeneratorStub.b("PartType", (object)33554518), default(IntPtr), (IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)(&ExportsDefinitions0.cs));
+		return CachingStub0.CreatePartDefinition(StandardDictionaryGeneratorStub.b("PartType", 33554518), default(IntPtr), (IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)(&ExportsDefinitions0.cs));
 	}
 
 	public static unsafe ComposablePartDefinition ag()
 	{
-		return CachingStub0.CreatePartDefinition(StandardDictionaryGeneratorStub.b("PartType", (object)33554530), default(IntPtr), (IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)(&ExportsDefinitions0.ct));
+		return CachingStub0.CreatePartDefinition(StandardDictionaryGeneratorStub.b("PartType", 33554530), default(IntPtr), (IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)(&ExportsDefinitions0.ct));
 	}
 
 	public static unsafe ComposablePartDefinition ah()
 	{
-		return CachingStub0.CreatePartDefinition(StandardDictionaryGeneratorStub.b("PartType", (object)33554535), default(IntPtr), (IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)(&ExportsDefinitions0.cu));
+		return CachingStub0.CreatePartDefinition(StandardDictionaryGeneratorStub.b("PartType", 33554535), default(IntPtr), (IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)(&ExportsDefinitions0.cu));
 	}
 
 	public static unsafe ComposablePartDefinition ai()
 	{
-		return CachingStub0.CreatePartDefinition(StandardDictionaryGeneratorStub.b("PartType", (object)33554536), default(IntPtr), (IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)(&ExportsDefinitions0.cv));
+		return CachingStub0.CreatePartDefinition(StandardDictionaryGeneratorStub.b("PartType", 33554536), default(IntPtr), (IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)(&ExportsDefinitions0.cv));
 	}
 
 	public static unsafe ComposablePartDefinition aj()
 	{
-		return CachingStub0.CreatePartDefinition(StandardDictionaryGeneratorStub.b("PartType", (object)33554545), default(IntPtr), (IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)(&ExportsDefinitions0.cw));
+		return CachingStub0.CreatePartDefinition(StandardDictionaryGeneratorStub.b("PartType", 33554545), default(IntPtr), (IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)(&ExportsDefinitions0.cw));
 	}
 
 	public static unsafe ComposablePartDefinition ak()
 	{
-		return CachingStub0.CreatePartDefinition(StandardDictionaryGeneratorStub.b("PartType", (object)33554547), default(IntPtr), (IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)(&ExportsDefinitions0.cx));
+		return CachingStub0.CreatePartDefinition(StandardDictionaryGeneratorStub.b("PartType", 33554547), default(IntPtr), (IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)(&ExportsDefinitions0.cx));
 	}
 
 	public static unsafe ComposablePartDefinition al()
 	{
-		return CachingStub0.CreatePartDefinition(StandardDictionaryGeneratorStub.b("PartType", (object)33554548), default(IntPtr), (IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)(&ExportsDefinitions0.cy));
+		return CachingStub0.CreatePartDefinition(StandardDictionaryGeneratorStub.b("PartType", 33554548), default(IntPtr), (IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)(&ExportsDefinitions0.cy));
 	}
 
 	public static unsafe ComposablePartDefinition am()
 	{
-		return CachingStub0.CreatePartDefinition(StandardDictionaryGeneratorStub.b("PartType", (object)33554549), default(IntPtr), (IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)(&ExportsDefinitions0.cz));
+		return CachingStub0.CreatePartDefinition(StandardDictionaryGeneratorStub.b("PartType", 33554549), default(IntPtr), (IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)(&ExportsDefinitions0.cz));
 	}
 
 	public static unsafe ComposablePartDefinition an()
 	{
-		return CachingStub0.CreatePartDefinition(StandardDictionaryGeneratorStub.b("PartType", (object)33554553), default(IntPtr), (IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)(&ExportsDefinitions0.da));
+		return CachingStub0.CreatePartDefinition(StandardDictionaryGeneratorStub.b("PartType", 33554553), default(IntPtr), (IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)(&ExportsDefinitions0.da));
 	}
 
 	public static unsafe ComposablePartDefinition ao()
 	{
-		return CachingStub0.CreatePartDefinition(StandardDictionaryGeneratorStub.b("PartType", (object)33554554), default(IntPtr), (IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)(&ExportsDefinitions0.db));
+		return CachingStub0.CreatePartDefinition(StandardDictionaryGeneratorStub.b("PartType", 33554554), default(IntPtr), (IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)(&ExportsDefinitions0.db));
 	}
 
 	public static unsafe ComposablePartDefinition ap()
 	{
-		return CachingStub0.CreatePartDefinition(StandardDictionaryGeneratorStub.b("PartType", (object)33554555), default(IntPtr), (IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)(&ExportsDefinitions0.dc));
+		return CachingStub0.CreatePartDefinition(StandardDictionaryGeneratorStub.b("PartType", 33554555), default(IntPtr), (IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)(&ExportsDefinitions0.dc));
 	}
 
 	public static unsafe ComposablePartDefinition aq()
 	{
-		return CachingStub0.CreatePartDefinition(StandardDictionaryGeneratorStub.b("PartType", (object)33554556), default(IntPtr), (IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)(&ExportsDefinitions0.dd));
+		return CachingStub0.CreatePartDefinition(StandardDictionaryGeneratorStub.b("PartType", 33554556), default(IntPtr), (IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)(&ExportsDefinitions0.dd));
 	}
 
 	public static unsafe ComposablePartDefinition ar()
 	{
-		return CachingStub0.CreatePartDefinition(StandardDictionaryGeneratorStub.b("PartType", (object)33554557), default(IntPtr), (IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)(&ExportsDefinitions0.de));
+		return CachingStub0.CreatePartDefinition(StandardDictionaryGeneratorStub.b("PartType", 33554557), default(IntPtr), (IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)(&ExportsDefinitions0.de));
 	}
 
 	/// <summary>
@@ -241,47 +241,47 @@ public static class PartDefinitions0
 	/// </summary>
 	public static unsafe ComposablePartDefinition at()
 	{
-		return CachingStub0.CreatePartDefinition(StandardDictionaryGeneratorStub.b("PartType", (object)33554558), default(IntPtr), (IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)(&ExportsDefinitions0.df));
+		return CachingStub0.CreatePartDefinition(StandardDictionaryGeneratorStub.b("PartType", 33554558), default(IntPtr), (IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)(&ExportsDefinitions0.df));
 	}
 
 	public static unsafe ComposablePartDefinition au()
 	{
-		return CachingStub0.CreatePartDefinition(StandardDictionaryGeneratorStub.b("PartType", (object)33554559), default(IntPtr), (IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)(&ExportsDefinitions0.dg));
+		return CachingStub0.CreatePartDefinition(StandardDictionaryGeneratorStub.b("PartType", 33554559), default(IntPtr), (IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)(&ExportsDefinitions0.dg));
 	}
 
 	public static unsafe ComposablePartDefinition av()
 	{
-		return CachingStub0.CreatePartDefinition(StandardDictionaryGeneratorStub.b("PartType", (object)33554560), default(IntPtr), (IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)(&ExportsDefinitions0.dh));
+		return CachingStub0.CreatePartDefinition(StandardDictionaryGeneratorStub.b("PartType", 33554560), default(IntPtr), (IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)(&ExportsDefinitions0.dh));
 	}
 
 	public static unsafe ComposablePartDefinition aw()
 	{
-		return CachingStub0.CreatePartDefinition(StandardDictionaryGeneratorStub.b("PartType", (object)33554561), default(IntPtr), (IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)(&ExportsDefinitions0.di));
+		return CachingStub0.CreatePartDefinition(StandardDictionaryGeneratorStub.b("PartType", 33554561), default(IntPtr), (IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)(&ExportsDefinitions0.di));
 	}
 
 	public static unsafe ComposablePartDefinition ax()
 	{
-		return CachingStub0.CreatePartDefinition(StandardDictionaryGeneratorStub.b("PartType", (object)33554562), default(IntPtr), (IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)(&ExportsDefinitions0.dj));
+		return CachingStub0.CreatePartDefinition(StandardDictionaryGeneratorStub.b("PartType", 33554562), default(IntPtr), (IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)(&ExportsDefinitions0.dj));
 	}
 
 	public static unsafe ComposablePartDefinition ay()
 	{
-		return CachingStub0.CreatePartDefinition(StandardDictionaryGeneratorStub.b("PartType", (object)33554563), default(IntPtr), (IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)(&ExportsDefinitions0.dk));
+		return CachingStub0.CreatePartDefinition(StandardDictionaryGeneratorStub.b("PartType", 33554563), default(IntPtr), (IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)(&ExportsDefinitions0.dk));
 	}
 
 	public static unsafe ComposablePartDefinition az()
 	{
-		return CachingStub0.CreatePartDefinition(StandardDictionaryGeneratorStub.b("PartType", (object)33554564), default(IntPtr), (IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)(&ExportsDefinitions0.dl));
+		return CachingStub0.CreatePartDefinition(StandardDictionaryGeneratorStub.b("PartType", 33554564), default(IntPtr), (IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)(&ExportsDefinitions0.dl));
 	}
 
 	public static unsafe ComposablePartDefinition ba()
 	{
-		return CachingStub0.CreatePartDefinition(StandardDictionaryGeneratorStub.b("PartType", (object)33554565), default(IntPtr), (IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)(&ExportsDefinitions0.dm));
+		return CachingStub0.CreatePartDefinition(StandardDictionaryGeneratorStub.b("PartType", 33554565), default(IntPtr), (IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)(&ExportsDefinitions0.dm));
 	}
 
 	public static unsafe ComposablePartDefinition bb()
 	{
-		return CachingStub0.CreatePartDefinition(StandardDictionaryGeneratorStub.b("PartType", (object)33554574), default(IntPtr), (IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)(&ExportsDefinitions0.dn));
+		return CachingStub0.CreatePartDefinition(StandardDictionaryGeneratorStub.b("PartType", 33554574), default(IntPtr), (IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)(&ExportsDefinitions0.dn));
 	}
 
 	/// <summary>
@@ -291,22 +291,22 @@ public static class PartDefinitions0
 	/// </summary>
 	public static unsafe ComposablePartDefinition bc()
 	{
-		return CachingStub0.CreatePartDefinition(StandardDictionaryGeneratorStub.b("PartType", (object)33554577), default(IntPtr), (IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)(&ExportsDefinitions0.dp));
+		return CachingStub0.CreatePartDefinition(StandardDictionaryGeneratorStub.b("PartType", 33554577), default(IntPtr), (IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)(&ExportsDefinitions0.dp));
 	}
 
 	public static unsafe ComposablePartDefinition bd()
 	{
-		return CachingStub0.CreatePartDefinition(StandardDictionaryGeneratorStub.b("PartType", (object)33554579), default(IntPtr), (IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)(&ExportsDefinitions0.dq));
+		return CachingStub0.CreatePartDefinition(StandardDictionaryGeneratorStub.b("PartType", 33554579), default(IntPtr), (IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)(&ExportsDefinitions0.dq));
 	}
 
 	public static unsafe ComposablePartDefinition be()
 	{
-		return CachingStub0.CreatePartDefinition(StandardDictionaryGeneratorStub.b("PartType", (object)33554580), default(IntPtr), (IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)(&ExportsDefinitions0.dr));
+		return CachingStub0.CreatePartDefinition(StandardDictionaryGeneratorStub.b("PartType", 33554580), default(IntPtr), (IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)(&ExportsDefinitions0.dr));
 	}
 
 	public static unsafe ComposablePartDefinition bf()
 	{
-		return CachingStub0.CreatePartDefinition(StandardDictionaryGeneratorStub.b("PartType", (object)33554581), default(IntPtr), (IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)(&ExportsDefinitions0.ds));
+		return CachingStub0.CreatePartDefinition(StandardDictionaryGeneratorStub.b("PartType", 33554581), default(IntPtr), (IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)(&ExportsDefinitions0.ds));
 	}
 
 	/// <summary>
@@ -315,12 +315,12 @@ public static class PartDefinitions0
 	/// </summary>
 	public static unsafe ComposablePartDefinition bg()
 	{
-		return CachingStub0.CreatePartDefinition(StandardDictionaryGeneratorStub.b("PartType", (object)33554582), (IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ImportDefinition>>)(&ImportsDefinitions0.eo), (IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)(&ExportsDefinitions0.dt));
+		return CachingStub0.CreatePartDefinition(StandardDictionaryGeneratorStub.b("PartType", 33554582), (IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ImportDefinition>>)(&ImportsDefinitions0.eo), (IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)(&ExportsDefinitions0.dt));
 	}
 
 	public static unsafe ComposablePartDefinition bh()
 	{
-		return CachingStub0.CreatePartDefinition(StandardDictionaryGeneratorStub.b("PartType", (object)33554585), default(IntPtr), (IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)(&ExportsDefinitions0.du));
+		return CachingStub0.CreatePartDefinition(StandardDictionaryGeneratorStub.b("PartType", 33554585), default(IntPtr), (IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)(&ExportsDefinitions0.du));
 	}
 
 	/// <summary>
@@ -329,27 +329,27 @@ public static class PartDefinitions0
 	/// </summary>
 	public static unsafe ComposablePartDefinition bi()
 	{
-		return CachingStub0.CreatePartDefinition(StandardDictionaryGeneratorStub.c("Metadata", StandardDictionaryGeneratorStub.b("System.ComponentModel.Composition.CreationPolicy", (object)System.ComponentModel.Composition.CreationPolicy.NonShared), "PartType", (object)33554586), (IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ImportDefinition>>)(&ImportsDefinitions0.ep), (IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)(&ExportsDefinitions0.dv));
+		return CachingStub0.CreatePartDefinition(StandardDictionaryGeneratorStub.c("Metadata", StandardDictionaryGeneratorStub.b("System.ComponentModel.Composition.CreationPolicy", System.ComponentModel.Composition.CreationPolicy.NonShared), "PartType", 33554586), (IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ImportDefinition>>)(&ImportsDefinitions0.ep), (IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)(&ExportsDefinitions0.dv));
 	}
 
 	public static unsafe ComposablePartDefinition bj()
 	{
-		return CachingStub0.CreatePartDefinition(StandardDictionaryGeneratorStub.b("PartType", (object)33554587), (IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ImportDefinition>>)(&ImportsDefinitions0.eq), (IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)(&ExportsDefinitions0.dw));
+		return CachingStub0.CreatePartDefinition(StandardDictionaryGeneratorStub.b("PartType", 33554587), (IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ImportDefinition>>)(&ImportsDefinitions0.eq), (IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)(&ExportsDefinitions0.dw));
 	}
 
 	public static unsafe ComposablePartDefinition bk()
 	{
-		return CachingStub0.CreatePartDefinition(StandardDictionaryGeneratorStub.b("PartType", (object)33554590), default(IntPtr), (IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)(&ExportsDefinitions0.dx));
+		return CachingStub0.CreatePartDefinition(StandardDictionaryGeneratorStub.b("PartType", 33554590), default(IntPtr), (IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)(&ExportsDefinitions0.dx));
 	}
 
 	public static unsafe ComposablePartDefinition bl()
 	{
-		return CachingStub0.CreatePartDefinition(StandardDictionaryGeneratorStub.b("PartType", (object)33554592), default(IntPtr), (IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)(&ExportsDefinitions0.dy));
+		return CachingStub0.CreatePartDefinition(StandardDictionaryGeneratorStub.b("PartType", 33554592), default(IntPtr), (IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)(&ExportsDefinitions0.dy));
 	}
 
 	public static unsafe ComposablePartDefinition bm()
 	{
-		return CachingStub0.CreatePartDefinition(StandardDictionaryGeneratorStub.b("PartType", (object)33554598), default(IntPtr), (IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)(&ExportsDefinitions0.dz));
+		return CachingStub0.CreatePartDefinition(StandardDictionaryGeneratorStub.b("PartType", 33554598), default(IntPtr), (IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)(&ExportsDefinitions0.dz));
 	}
 
 	/// <summary>
@@ -357,7 +357,7 @@ public static class PartDefinitions0
 	/// </summary>
 	public static unsafe ComposablePartDefinition bn()
 	{
-		return CachingStub0.CreatePartDefinition(StandardDictionaryGeneratorStub.c("Metadata", StandardDictionaryGeneratorStub.b("System.ComponentModel.Composition.CreationPolicy", (object)System.ComponentModel.Composition.CreationPolicy.NonShared), "PartType", (object)33554602), (IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ImportDefinition>>)(&ImportsDefinitions0.er), (IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)(&ExportsDefinitions0.ea));
+		return CachingStub0.CreatePartDefinition(StandardDictionaryGeneratorStub.c("Metadata", StandardDictionaryGeneratorStub.b("System.ComponentModel.Composition.CreationPolicy", System.ComponentModel.Composition.CreationPolicy.NonShared), "PartType", 33554602), (IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ImportDefinition>>)(&ImportsDefinitions0.er), (IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)(&ExportsDefinitions0.ea));
 	}
 
 	/// <summary>
@@ -365,17 +365,17 @@ public static class PartDefinitions0
 	/// </summary>
 	public static unsafe ComposablePartDefinition bo()
 	{
-		return CachingStub0.CreatePartDefinition(StandardDictionaryGeneratorStub.c("Metadata", StandardDictionaryGeneratorStub.b("ExportIdentifier", "{CB082E15-740F-4133-9FEB-6B65F23ECA3D}"), "PartType", (object)33554603), (IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ImportDefinition>>)(&ImportsDefinitions0.es), (IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)(&ExportsDefinitions0.eb));
+		return CachingStub0.CreatePartDefinition(StandardDictionaryGeneratorStub.c("Metadata", StandardDictionaryGeneratorStub.b("ExportIdentifier", "{CB082E15-740F-4133-9FEB-6B65F23ECA3D}"), "PartType", 33554603), (IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ImportDefinition>>)(&ImportsDefinitions0.es), (IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)(&ExportsDefinitions0.eb));
 	}
 
 	public static unsafe ComposablePartDefinition bp()
 	{
-		return CachingStub0.CreatePartDefinition(StandardDictionaryGeneratorStub.b("PartType", (object)33554616), default(IntPtr), (IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)(&ExportsDefinitions0.ec));
+		return CachingStub0.CreatePartDefinition(StandardDictionaryGeneratorStub.b("PartType", 33554616), default(IntPtr), (IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)(&ExportsDefinitions0.ec));
 	}
 
 	public static unsafe ComposablePartDefinition bq()
 	{
-		return CachingStub0.CreatePartDefinition(StandardDictionaryGeneratorStub.b("PartType", (object)33554620), default(IntPtr), (IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)(&ExportsDefinitions0.ed));
+		return CachingStub0.CreatePartDefinition(StandardDictionaryGeneratorStub.b("PartType", 33554620), default(IntPtr), (IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)(&ExportsDefinitions0.ed));
 	}
 
 	/// <summary>
@@ -384,12 +384,12 @@ public static class PartDefinitions0
 	/// </summary>
 	public static unsafe ComposablePartDefinition br()
 	{
-		return CachingStub0.CreatePartDefinition(StandardDictionaryGeneratorStub.c("Metadata", StandardDictionaryGeneratorStub.b("System.ComponentModel.Composition.CreationPolicy", (object)System.ComponentModel.Composition.CreationPolicy.NonShared), "PartType", (object)33554632), default(IntPtr), (IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)(&ExportsDefinitions0.ee));
+		return CachingStub0.CreatePartDefinition(StandardDictionaryGeneratorStub.c("Metadata", StandardDictionaryGeneratorStub.b("System.ComponentModel.Composition.CreationPolicy", System.ComponentModel.Composition.CreationPolicy.NonShared), "PartType", 33554632), default(IntPtr), (IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)(&ExportsDefinitions0.ee));
 	}
 
 	public static unsafe ComposablePartDefinition bs()
 	{
-		return CachingStub0.CreatePartDefinition(StandardDictionaryGeneratorStub.b("PartType", (object)33554635), (IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ImportDefinition>>)(&ImportsDefinitions0.et), (IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)(&ExportsDefinitions0.ef));
+		return CachingStub0.CreatePartDefinition(StandardDictionaryGeneratorStub.b("PartType", 33554635), (IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ImportDefinition>>)(&ImportsDefinitions0.et), (IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)(&ExportsDefinitions0.ef));
 	}
 
 	/// <summary>
@@ -398,12 +398,12 @@ public static class PartDefinitions0
 	/// </summary>
 	public static unsafe ComposablePartDefinition bt()
 	{
-		return CachingStub0.CreatePartDefinition(StandardDictionaryGeneratorStub.c("Metadata", StandardDictionaryGeneratorStub.b("System.ComponentModel.Composition.CreationPolicy", (object)System.ComponentModel.Composition.CreationPolicy.Shared), "PartType", (object)33554638), (IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ImportDefinition>>)(&ImportsDefinitions0.eu), (IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)(&ExportsDefinitions0.eg));
+		return CachingStub0.CreatePartDefinition(StandardDictionaryGeneratorStub.c("Metadata", StandardDictionaryGeneratorStub.b("System.ComponentModel.Composition.CreationPolicy", System.ComponentModel.Composition.CreationPolicy.Shared), "PartType", 33554638), (IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ImportDefinition>>)(&ImportsDefinitions0.eu), (IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)(&ExportsDefinitions0.eg));
 	}
 
 	public static unsafe ComposablePartDefinition bu()
 	{
-		return CachingStub0.CreatePartDefinition(StandardDictionaryGeneratorStub.b("PartType", (object)33554643), default(IntPtr), (IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)(&ExportsDefinitions0.eh));
+		return CachingStub0.CreatePartDefinition(StandardDictionaryGeneratorStub.b("PartType", 33554643), default(IntPtr), (IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)(&ExportsDefinitions0.eh));
 	}
 
 	/// <summary>
@@ -412,6 +412,6 @@ public static class PartDefinitions0
 	/// </summary>
 	public static unsafe ComposablePartDefinition bv()
 	{
-		return CachingStub0.CreatePartDefinition(StandardDictionaryGeneratorStub.c("Metadata", StandardDictionaryGeneratorStub.b("System.ComponentModel.Composition.CreationPolicy", (object)System.ComponentModel.Composition.CreationPolicy.Shared), "PartType", (object)33554664), default(IntPtr), (IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)(&ExportsDefinitions0.ei));
+		return CachingStub0.CreatePartDefinition(StandardDictionaryGeneratorStub.c("Metadata", StandardDictionaryGeneratorStub.b("System.ComponentModel.Composition.CreationPolicy", System.ComponentModel.Composition.CreationPolicy.Shared), "PartType", 33554664), default(IntPtr), (IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)(&ExportsDefinitions0.ei));
 	}
 }

@@ -54,11 +54,11 @@ internal static class ImportsDefinitions0
 					"RequiredTypeIdentity", CompositionHostContract,
 					"Accessors", StandardDictionaryGeneratorStub.c(
 						"0", StandardDictionaryGeneratorStub.c(
-							"MetadataToken", (object)100684373,
-							"Assembly", StandardDictionaryGeneratorStub.d("Location", PlatformFrameworkLocation, "TimeStamp", (object)PlatformFrameworkTimeStamp, "FullName", PlatformFrameworkFullName)),
+							"MetadataToken", 100684373,
+							"Assembly", StandardDictionaryGeneratorStub.d("Location", PlatformFrameworkLocation, "TimeStamp", PlatformFrameworkTimeStamp, "FullName", PlatformFrameworkFullName)),
 						"1", StandardDictionaryGeneratorStub.c(
-							"MetadataToken", (object)100684374,
-							"Assembly", StandardDictionaryGeneratorStub.d("Location", PlatformFrameworkLocation, "TimeStamp", (object)PlatformFrameworkTimeStamp, "FullName", PlatformFrameworkFullName)))))
+							"MetadataToken", 100684374,
+							"Assembly", StandardDictionaryGeneratorStub.d("Location", PlatformFrameworkLocation, "TimeStamp", PlatformFrameworkTimeStamp, "FullName", PlatformFrameworkFullName)))))
 		};
 	}
 
@@ -78,11 +78,11 @@ internal static class ImportsDefinitions0
 					"RequiredTypeIdentity", CompositionHostContract,
 					"Accessors", StandardDictionaryGeneratorStub.c(
 						"0", StandardDictionaryGeneratorStub.c(
-							"MetadataToken", (object)100680729,
-							"Assembly", StandardDictionaryGeneratorStub.d("Location", PlatformFrameworkLocation, "TimeStamp", (object)PlatformFrameworkTimeStamp, "FullName", PlatformFrameworkFullName)),
+							"MetadataToken", 100680729,
+							"Assembly", StandardDictionaryGeneratorStub.d("Location", PlatformFrameworkLocation, "TimeStamp", PlatformFrameworkTimeStamp, "FullName", PlatformFrameworkFullName)),
 						"1", StandardDictionaryGeneratorStub.c(
-							"MetadataToken", (object)100680730,
-							"Assembly", StandardDictionaryGeneratorStub.d("Location", PlatformFrameworkLocation, "TimeStamp", (object)PlatformFrameworkTimeStamp, "FullName", PlatformFrameworkFullName)))))
+							"MetadataToken", 100680730,
+							"Assembly", StandardDictionaryGeneratorStub.d("Location", PlatformFrameworkLocation, "TimeStamp", PlatformFrameworkTimeStamp, "FullName", PlatformFrameworkFullName)))))
 		};
 	}
 
@@ -97,11 +97,11 @@ internal static class ImportsDefinitions0
 					"RequiredTypeIdentity", CompositionHostContract,
 					"Accessors", StandardDictionaryGeneratorStub.c(
 						"0", StandardDictionaryGeneratorStub.c(
-							"MetadataToken", (object)100680729,
-							"Assembly", StandardDictionaryGeneratorStub.d("Location", PlatformFrameworkLocation, "TimeStamp", (object)PlatformFrameworkTimeStamp, "FullName", PlatformFrameworkFullName)),
+							"MetadataToken", 100680729,
+							"Assembly", StandardDictionaryGeneratorStub.d("Location", PlatformFrameworkLocation, "TimeStamp", PlatformFrameworkTimeStamp, "FullName", PlatformFrameworkFullName)),
 						"1", StandardDictionaryGeneratorStub.c(
-							"MetadataToken", (object)100680730,
-							"Assembly", StandardDictionaryGeneratorStub.d("Location", PlatformFrameworkLocation, "TimeStamp", (object)PlatformFrameworkTimeStamp, "FullName", PlatformFrameworkFullName)))))
+							"MetadataToken", 100680730,
+							"Assembly", StandardDictionaryGeneratorStub.d("Location", PlatformFrameworkLocation, "TimeStamp", PlatformFrameworkTimeStamp, "FullName", PlatformFrameworkFullName)))))
 		};
 	}
 
@@ -116,11 +116,11 @@ internal static class ImportsDefinitions0
 					"RequiredTypeIdentity", CompositionHostContract,
 					"Accessors", StandardDictionaryGeneratorStub.c(
 						"0", StandardDictionaryGeneratorStub.c(
-							"MetadataToken", (object)100680729,
-							"Assembly", StandardDictionaryGeneratorStub.d("Location", PlatformFrameworkLocation, "TimeStamp", (object)PlatformFrameworkTimeStamp, "FullName", PlatformFrameworkFullName)),
+							"MetadataToken", 100680729,
+							"Assembly", StandardDictionaryGeneratorStub.d("Location", PlatformFrameworkLocation, "TimeStamp", PlatformFrameworkTimeStamp, "FullName", PlatformFrameworkFullName)),
 						"1", StandardDictionaryGeneratorStub.c(
-							"MetadataToken", (object)100680730,
-							"Assembly", StandardDictionaryGeneratorStub.d("Location", PlatformFrameworkLocation, "TimeStamp", (object)PlatformFrameworkTimeStamp, "FullName", PlatformFrameworkFullName)))))
+							"MetadataToken", 100680730,
+							"Assembly", StandardDictionaryGeneratorStub.d("Location", PlatformFrameworkLocation, "TimeStamp", PlatformFrameworkTimeStamp, "FullName", PlatformFrameworkFullName)))))
 		};
 	}
 
@@ -135,11 +135,11 @@ internal static class ImportsDefinitions0
 					"RequiredTypeIdentity", CompositionHostContract,
 					"Accessors", StandardDictionaryGeneratorStub.c(
 						"0", StandardDictionaryGeneratorStub.c(
-							"MetadataToken", (object)100680729,
-							"Assembly", StandardDictionaryGeneratorStub.d("Location", PlatformFrameworkLocation, "TimeStamp", (object)PlatformFrameworkTimeStamp, "FullName", PlatformFrameworkFullName)),
+							"MetadataToken", 100680729,
+							"Assembly", StandardDictionaryGeneratorStub.d("Location", PlatformFrameworkLocation, "TimeStamp", PlatformFrameworkTimeStamp, "FullName", PlatformFrameworkFullName)),
 						"1", StandardDictionaryGeneratorStub.c(
-							"MetadataToken", (object)100680730,
-							"Assembly", StandardDictionaryGeneratorStub.d("Location", PlatformFrameworkLocation, "TimeStamp", (object)PlatformFrameworkTimeStamp, "FullName", PlatformFrameworkFullName)))))
+							"MetadataToken", 100680730,
+							"Assembly", StandardDictionaryGeneratorStub.d("Location", PlatformFrameworkLocation, "TimeStamp", PlatformFrameworkTimeStamp, "FullName", PlatformFrameworkFullName)))))
 		};
 	}
 
@@ -154,11 +154,11 @@ internal static class ImportsDefinitions0
 					"RequiredTypeIdentity", CompositionHostContract,
 					"Accessors", StandardDictionaryGeneratorStub.c(
 						"0", StandardDictionaryGeneratorStub.c(
-							"MetadataToken", (object)100680729,
-							"Assembly", StandardDictionaryGeneratorStub.d("Location", PlatformFrameworkLocation, "TimeStamp", (object)PlatformFrameworkTimeStamp, "FullName", PlatformFrameworkFullName)),
+							"MetadataToken", 100680729,
+							"Assembly", StandardDictionaryGeneratorStub.d("Location", PlatformFrameworkLocation, "TimeStamp", PlatformFrameworkTimeStamp, "FullName", PlatformFrameworkFullName)),
 						"1", StandardDictionaryGeneratorStub.c(
-							"MetadataToken", (object)100680730,
-							"Assembly", StandardDictionaryGeneratorStub.d("Location", PlatformFrameworkLocation, "TimeStamp", (object)PlatformFrameworkTimeStamp, "FullName", PlatformFrameworkFullName)))))
+							"MetadataToken", 100680730,
+							"Assembly", StandardDictionaryGeneratorStub.d("Location", PlatformFrameworkLocation, "TimeStamp", PlatformFrameworkTimeStamp, "FullName", PlatformFrameworkFullName)))))
 		};
 	}
 
@@ -177,11 +177,11 @@ internal static class ImportsDefinitions0
 					"RequiredTypeIdentity", CompositionHostContract,
 					"Accessors", StandardDictionaryGeneratorStub.c(
 						"0", StandardDictionaryGeneratorStub.c(
-							"MetadataToken", (object)100665396,
-							"Assembly", StandardDictionaryGeneratorStub.d("Location", MocCommonLocation, "TimeStamp", (object)MocCommonTimeStamp, "FullName", MocCommonFullName)),
+							"MetadataToken", 100665396,
+							"Assembly", StandardDictionaryGeneratorStub.d("Location", MocCommonLocation, "TimeStamp", MocCommonTimeStamp, "FullName", MocCommonFullName)),
 						"1", StandardDictionaryGeneratorStub.c(
-							"MetadataToken", (object)100665397,
-							"Assembly", StandardDictionaryGeneratorStub.d("Location", MocCommonLocation, "TimeStamp", (object)MocCommonTimeStamp, "FullName", MocCommonFullName)))))
+							"MetadataToken", 100665397,
+							"Assembly", StandardDictionaryGeneratorStub.d("Location", MocCommonLocation, "TimeStamp", MocCommonTimeStamp, "FullName", MocCommonFullName)))))
 		};
 	}
 
@@ -196,11 +196,11 @@ internal static class ImportsDefinitions0
 					"RequiredTypeIdentity", CompositionHostContract,
 					"Accessors", StandardDictionaryGeneratorStub.c(
 						"0", StandardDictionaryGeneratorStub.c(
-							"MetadataToken", (object)100680729,
-							"Assembly", StandardDictionaryGeneratorStub.d("Location", PlatformFrameworkLocation, "TimeStamp", (object)PlatformFrameworkTimeStamp, "FullName", PlatformFrameworkFullName)),
+							"MetadataToken", 100680729,
+							"Assembly", StandardDictionaryGeneratorStub.d("Location", PlatformFrameworkLocation, "TimeStamp", PlatformFrameworkTimeStamp, "FullName", PlatformFrameworkFullName)),
 						"1", StandardDictionaryGeneratorStub.c(
-							"MetadataToken", (object)100680730,
-							"Assembly", StandardDictionaryGeneratorStub.d("Location", PlatformFrameworkLocation, "TimeStamp", (object)PlatformFrameworkTimeStamp, "FullName", PlatformFrameworkFullName)))))
+							"MetadataToken", 100680730,
+							"Assembly", StandardDictionaryGeneratorStub.d("Location", PlatformFrameworkLocation, "TimeStamp", PlatformFrameworkTimeStamp, "FullName", PlatformFrameworkFullName)))))
 		};
 	}
 
@@ -219,11 +219,11 @@ internal static class ImportsDefinitions0
 					"RequiredTypeIdentity", CompositionHostContract,
 					"Accessors", StandardDictionaryGeneratorStub.c(
 						"0", StandardDictionaryGeneratorStub.c(
-							"MetadataToken", (object)100685618,
-							"Assembly", StandardDictionaryGeneratorStub.d("Location", PlatformFrameworkLocation, "TimeStamp", (object)PlatformFrameworkTimeStamp, "FullName", PlatformFrameworkFullName)),
+							"MetadataToken", 100685618,
+							"Assembly", StandardDictionaryGeneratorStub.d("Location", PlatformFrameworkLocation, "TimeStamp", PlatformFrameworkTimeStamp, "FullName", PlatformFrameworkFullName)),
 						"1", StandardDictionaryGeneratorStub.c(
-							"MetadataToken", (object)100685619,
-							"Assembly", StandardDictionaryGeneratorStub.d("Location", PlatformFrameworkLocation, "TimeStamp", (object)PlatformFrameworkTimeStamp, "FullName", PlatformFrameworkFullName)))))
+							"MetadataToken", 100685619,
+							"Assembly", StandardDictionaryGeneratorStub.d("Location", PlatformFrameworkLocation, "TimeStamp", PlatformFrameworkTimeStamp, "FullName", PlatformFrameworkFullName)))))
 		};
 	}
 
@@ -241,11 +241,11 @@ internal static class ImportsDefinitions0
 					"RequiredTypeIdentity", CompositionHostContract,
 					"Accessors", StandardDictionaryGeneratorStub.c(
 						"0", StandardDictionaryGeneratorStub.c(
-							"MetadataToken", (object)100684261,
-							"Assembly", StandardDictionaryGeneratorStub.d("Location", PlatformFrameworkLocation, "TimeStamp", (object)PlatformFrameworkTimeStamp, "FullName", PlatformFrameworkFullName)),
+							"MetadataToken", 100684261,
+							"Assembly", StandardDictionaryGeneratorStub.d("Location", PlatformFrameworkLocation, "TimeStamp", PlatformFrameworkTimeStamp, "FullName", PlatformFrameworkFullName)),
 						"1", StandardDictionaryGeneratorStub.c(
-							"MetadataToken", (object)100684262,
-							"Assembly", StandardDictionaryGeneratorStub.d("Location", PlatformFrameworkLocation, "TimeStamp", (object)PlatformFrameworkTimeStamp, "FullName", PlatformFrameworkFullName)))))
+							"MetadataToken", 100684262,
+							"Assembly", StandardDictionaryGeneratorStub.d("Location", PlatformFrameworkLocation, "TimeStamp", PlatformFrameworkTimeStamp, "FullName", PlatformFrameworkFullName)))))
 		};
 	}
 
@@ -260,11 +260,11 @@ internal static class ImportsDefinitions0
 					"RequiredTypeIdentity", CompositionHostContract,
 					"Accessors", StandardDictionaryGeneratorStub.c(
 						"0", StandardDictionaryGeneratorStub.c(
-							"MetadataToken", (object)100680729,
-							"Assembly", StandardDictionaryGeneratorStub.d("Location", PlatformFrameworkLocation, "TimeStamp", (object)PlatformFrameworkTimeStamp, "FullName", PlatformFrameworkFullName)),
+							"MetadataToken", 100680729,
+							"Assembly", StandardDictionaryGeneratorStub.d("Location", PlatformFrameworkLocation, "TimeStamp", PlatformFrameworkTimeStamp, "FullName", PlatformFrameworkFullName)),
 						"1", StandardDictionaryGeneratorStub.c(
-							"MetadataToken", (object)100680730,
-							"Assembly", StandardDictionaryGeneratorStub.d("Location", PlatformFrameworkLocation, "TimeStamp", (object)PlatformFrameworkTimeStamp, "FullName", PlatformFrameworkFullName)))))
+							"MetadataToken", 100680730,
+							"Assembly", StandardDictionaryGeneratorStub.d("Location", PlatformFrameworkLocation, "TimeStamp", PlatformFrameworkTimeStamp, "FullName", PlatformFrameworkFullName)))))
 		};
 	}
 
@@ -284,11 +284,11 @@ internal static class ImportsDefinitions0
 					"RequiredTypeIdentity", ScheduledActivityManagerContract,
 					"Accessors", StandardDictionaryGeneratorStub.c(
 						"0", StandardDictionaryGeneratorStub.c(
-							"MetadataToken", (object)100663594,
-							"Assembly", StandardDictionaryGeneratorStub.d("Location", ComponentEditorLocation, "TimeStamp", (object)ComponentEditorTimeStamp, "FullName", ComponentEditorFullName)),
+							"MetadataToken", 100663594,
+							"Assembly", StandardDictionaryGeneratorStub.d("Location", ComponentEditorLocation, "TimeStamp", ComponentEditorTimeStamp, "FullName", ComponentEditorFullName)),
 						"1", StandardDictionaryGeneratorStub.c(
-							"MetadataToken", (object)100663595,
-							"Assembly", StandardDictionaryGeneratorStub.d("Location", ComponentEditorLocation, "TimeStamp", (object)ComponentEditorTimeStamp, "FullName", ComponentEditorFullName))))),
+							"MetadataToken", 100663595,
+							"Assembly", StandardDictionaryGeneratorStub.d("Location", ComponentEditorLocation, "TimeStamp", ComponentEditorTimeStamp, "FullName", ComponentEditorFullName))))),
 			CachingStub0.CreateImportDefinition(
 				partDefinition,
 				StandardDictionaryGeneratorStub.d(
@@ -296,11 +296,11 @@ internal static class ImportsDefinitions0
 					"RequiredTypeIdentity", ErrorTextProviderContract,
 					"Accessors", StandardDictionaryGeneratorStub.c(
 						"0", StandardDictionaryGeneratorStub.c(
-							"MetadataToken", (object)100663596,
-							"Assembly", StandardDictionaryGeneratorStub.d("Location", ComponentEditorLocation, "TimeStamp", (object)ComponentEditorTimeStamp, "FullName", ComponentEditorFullName)),
+							"MetadataToken", 100663596,
+							"Assembly", StandardDictionaryGeneratorStub.d("Location", ComponentEditorLocation, "TimeStamp", ComponentEditorTimeStamp, "FullName", ComponentEditorFullName)),
 						"1", StandardDictionaryGeneratorStub.c(
-							"MetadataToken", (object)100663597,
-							"Assembly", StandardDictionaryGeneratorStub.d("Location", ComponentEditorLocation, "TimeStamp", (object)ComponentEditorTimeStamp, "FullName", ComponentEditorFullName)))))
+							"MetadataToken", 100663597,
+							"Assembly", StandardDictionaryGeneratorStub.d("Location", ComponentEditorLocation, "TimeStamp", ComponentEditorTimeStamp, "FullName", ComponentEditorFullName)))))
 		};
 	}
 }
