@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel.Composition.Primitives;
-using NationalInstruments.PlatformFramework;
 
 /// <summary>
 /// Each method builds one cached part definition from three inputs: a metadata dictionary, a

@@ -23,7 +23,3 @@ namespace NationalInstruments.ComponentEditor.SourceModel
         FunctionalSafety
     }
 }
-
-namespace NationalInstruments.PlatformFramework
-{
-}
