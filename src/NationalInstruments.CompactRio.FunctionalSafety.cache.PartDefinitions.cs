@@ -32,9 +32,8 @@ public static class PartDefinitions0
 	/// </summary>
 	public static unsafe ComposablePartDefinition l()
 	{
-		// The c overload takes two key/value pairs and b takes one, going by how they are called
-		// here. The outer c holds "Metadata" and "PartType", and the inner b holds only the
-		// policy.
+		// The c overload takes two key/value pairs and b takes one. The outer c holds "Metadata"
+		// and "PartType", and the inner b holds only the policy.
 		return CachingStub0.CreatePartDefinition(StandardDictionaryGeneratorStub.c("Metadata", StandardDictionaryGeneratorStub.b("System.ComponentModel.Composition.CreationPolicy", System.ComponentModel.Composition.CreationPolicy.Shared), "PartType", 33554436), default(IntPtr), (IntPtr)(delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)(&ExportsDefinitions0.bx));
 	}
 
